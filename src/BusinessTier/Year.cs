@@ -1,0 +1,9 @@
+namespace BusinessTier
+{
+    /// <summary>
+    /// The year that IOrderModel.GetOrders is asked about.
+    /// </summary>
+    public enum Year
+    {
+    }
+}
