@@ -98,8 +98,8 @@ namespace DataSet
            objArrivedCountrys[4] = true;
            objArrivedCountrys[5] = true;
            objArrivedCountrys[6] = true;
-           // Six per-period "a/b" texts come first, then the total goes in index 6. The first
-           // three texts here, "41/-19", "10/-31" and "7/-3", reappear for the third player.
+           // Six per-period "a/b" texts come first, then the total goes in index 6. The texts
+           // "41/-19", "10/-31" and "7/-3" here reappear as the third player's first three.
            objNewAwards[0] = "41/-19";
            objNewAwards[1] = "10/-31";
            objNewAwards[2] = "10/0";
