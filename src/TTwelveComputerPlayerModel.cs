@@ -205,8 +205,7 @@ namespace DataSet
            dailyAccept[3] = true;
            dailyAccept[4] = true;
            dailyAccept[5] = true;
-           // The doubled semicolon is an empty statement and has no effect.
-           dailyAccept[6] = true; ;
+           dailyAccept[6] = true;
            summary[0] = "36/-24";
            summary[1] = "37/1";
            summary[2] = "58/21";
@@ -294,7 +293,7 @@ namespace DataSet
            dailyAccept[3] = true;
            dailyAccept[4] = true;
            dailyAccept[5] = true;
-           dailyAccept[6] = true; ;
+           dailyAccept[6] = true;
            summary[0] = "54/-6";
            summary[1] = "44/-10";
            summary[2] = "42/-2";
@@ -381,7 +380,7 @@ namespace DataSet
            dailyAccept[3] = true;
            dailyAccept[4] = true;
            dailyAccept[5] = true;
-           dailyAccept[6] = true; ;
+           dailyAccept[6] = true;
            summary[0] = "49/-11";
            summary[1] = "36/-13";
            summary[2] = "25/-11";
@@ -475,7 +474,7 @@ namespace DataSet
            dailyAccept[3] = false;
            dailyAccept[4] = false;
            dailyAccept[5] = false;
-           dailyAccept[6] = false; ;
+           dailyAccept[6] = false;
            summary[0] = "38/-22";
            summary[1] = "-6/-44";
            // Non-participating entries get a single space rather than null, so every slot of
@@ -611,7 +610,7 @@ namespace DataSet
             dailyAccept[3] = true;
             dailyAccept[4] = true;
             dailyAccept[5] = true;
-            dailyAccept[6] = true; ;
+            dailyAccept[6] = true;
             summary[0] = "45/-15";
             summary[1] = "10/-35";
             summary[2] = "4/-6";
@@ -703,7 +702,7 @@ namespace DataSet
             dailyAccept[3] = true;
             dailyAccept[4] = true;
             dailyAccept[5] = true;
-            dailyAccept[6] = true; ;
+            dailyAccept[6] = true;
             summary[0] = "47/-13";
             summary[1] = "20/-27";
             summary[2] = "13/-7";
@@ -793,7 +792,7 @@ namespace DataSet
             dailyAccept[3] = true;
             dailyAccept[4] = true;
             dailyAccept[5] = true;
-            dailyAccept[6] = true; ;
+            dailyAccept[6] = true;
             summary[0] = "48/-12";
             summary[1] = "20/-28";
             summary[2] = "17/-3";
@@ -881,7 +880,7 @@ namespace DataSet
             dailyAccept[3] = true;
             dailyAccept[4] = true;
             dailyAccept[5] = true;
-            dailyAccept[6] = true; ;
+            dailyAccept[6] = true;
             summary[0] = "49/-11";
             summary[1] = "35/-14";
             summary[2] = "45/10";
@@ -974,7 +973,7 @@ namespace DataSet
             dailyAccept[3] = true;
             dailyAccept[4] = true;
             dailyAccept[5] = true;
-            dailyAccept[6] = true; ;
+            dailyAccept[6] = true;
             summary[0] = "40/-20";
             summary[1] = "8/-32";
             summary[2] = "7/-1";
