@@ -23,8 +23,8 @@ namespace DataSet
             // example, R[0, 1] through R[0, 4] are all zero. Keep that shape when editing values.
             int[,] R = new int[6, 5];
             int[,] Bid = new int[6, 5];
-            bool[] m_votes = new bool[7];
-            string[] m_pi = new string[7];
+            bool[] votes = new bool[7];
+            string[] awards = new string[7];
 
             // Build a default game situation
             #region
@@ -92,37 +92,37 @@ namespace DataSet
             Bid[4, 4] = 0;
             Bid[5, 4] = 3;
 
-            // Vote flags line up with m_pi. A flag is true exactly where the score string holds an
+            // Vote flags line up with awards. A flag is true exactly where the score string holds an
             // "a/b" pair.
-            m_votes[0] = true;
-            m_votes[1] = true;
-            m_votes[2] = true;
-            m_votes[3] = true;
-            m_votes[4] = true;
-            m_votes[5] = true;
-            m_votes[6] = true;
+            votes[0] = true;
+            votes[1] = true;
+            votes[2] = true;
+            votes[3] = true;
+            votes[4] = true;
+            votes[5] = true;
+            votes[6] = true;
 
             // Entries 0 to 5 hold two signed integers joined by a slash. Entry 6 holds a single
             // number as text.
-            m_pi[0] = "45/-15";
-            m_pi[1] = "17/-28";
-            m_pi[2] = "13/-4";
-            m_pi[3] = "26/13";
-            m_pi[4] = "31/5";
-            m_pi[5] = "74/43";
+            awards[0] = "45/-15";
+            awards[1] = "17/-28";
+            awards[2] = "13/-4";
+            awards[3] = "26/13";
+            awards[4] = "31/5";
+            awards[5] = "74/43";
             // Convert.ToString formats with the current culture, so the decimal separator can
             // differ from the literal "0.00" used for seats 2 and 3.
-            m_pi[6] = Convert.ToString(324.12);
+            awards[6] = Convert.ToString(324.12);
             #endregion
-            // The arrays are passed by reference. Later steps must not write into R, Bid, m_votes
-            // or m_pi in place.
-            m_computerPlayers[0] = new TComputerPlayer("莱钢股份", 0, R, Bid, m_votes, m_pi);
+            // The arrays are passed by reference. Later steps must not write into R, Bid, votes
+            // or awards in place.
+            m_computerPlayers[0] = new TComputerPlayer("莱钢股份", 0, R, Bid, votes, awards);
 
             // Separate arrays for this seat keep seat 0's tables untouched.
             int[,] R2 = new int[6, 5];
             int[,] Bid2 = new int[6, 5];
-            bool[] m_votes2 = new bool[7];
-            string[] m_pi2 = new string[7];
+            bool[] votes2 = new bool[7];
+            string[] awards2 = new string[7];
 
             // Build a default game situation
             #region
@@ -188,32 +188,32 @@ namespace DataSet
             Bid2[4, 4] = 0;
             Bid2[5, 4] = 0;
 
-            m_votes2[0] = true;
-            m_votes2[1] = true;
-            m_votes2[2] = true;
-            m_votes2[3] = true;
-            m_votes2[4] = true;
-            m_votes2[5] = true;
-            m_votes2[6] = true;
+            votes2[0] = true;
+            votes2[1] = true;
+            votes2[2] = true;
+            votes2[3] = true;
+            votes2[4] = true;
+            votes2[5] = true;
+            votes2[6] = true;
 
-            m_pi2[0] = "31/-29";
-            m_pi2[1] = "14/-17";
-            m_pi2[2] = "12/-2";
-            m_pi2[3] = "15/3";
-            m_pi2[4] = "19/4";
-            m_pi2[5] = "49/30";
-            m_pi2[6] = Convert.ToString(209.23);
+            awards2[0] = "31/-29";
+            awards2[1] = "14/-17";
+            awards2[2] = "12/-2";
+            awards2[3] = "15/3";
+            awards2[4] = "19/4";
+            awards2[5] = "49/30";
+            awards2[6] = Convert.ToString(209.23);
 
             #endregion
-            m_computerPlayers[1] = new TComputerPlayer("西宁特钢", 1, R2, Bid2, m_votes2, m_pi2);
+            m_computerPlayers[1] = new TComputerPlayer("西宁特钢", 1, R2, Bid2, votes2, awards2);
 
             #region
             // These are fresh arrays, not cleared copies of the old ones, so the arrays already
             // handed to seat 0 keep their values whether or not TComputerPlayer copies them.
             R = new int[6, 5];
             Bid = new int[6, 5];
-            m_votes = new bool[7];
-            m_pi = new string[7];
+            votes = new bool[7];
+            awards = new string[7];
 
             // Build a default game situation
             #region
@@ -281,36 +281,36 @@ namespace DataSet
 
             // Only the first two flags are true, matching the two "a/b" pairs below. The remaining
             // score strings are placeholders.
-            m_votes[0] = true;
-            m_votes[1] = true;
-            m_votes[2] = false;
-            m_votes[3] = false;
-            m_votes[4] = false;
-            m_votes[5] = false;
-            m_votes[6] = false;
+            votes[0] = true;
+            votes[1] = true;
+            votes[2] = false;
+            votes[3] = false;
+            votes[4] = false;
+            votes[5] = false;
+            votes[6] = false;
 
-            m_pi[0] = "32/-28";
-            m_pi[1] = "-6/-38";
+            awards[0] = "32/-28";
+            awards[1] = "-6/-38";
             // These placeholders are a single space, not an empty string. Any code that tests for
             // empty text will treat them as filled.
-            m_pi[2] = " ";
-            m_pi[3] = " ";
-            m_pi[4] = " ";
-            m_pi[5] = " ";
+            awards[2] = " ";
+            awards[3] = " ";
+            awards[4] = " ";
+            awards[5] = " ";
             // Written as literal text, so this entry does not depend on culture formatting like
             // the other seats' entry 6.
-            m_pi[6] = "0.00";
+            awards[6] = "0.00";
             #endregion
             #endregion
-            m_computerPlayers[2] = new TComputerPlayer("杭钢股份", 2, R, Bid, m_votes, m_pi);
+            m_computerPlayers[2] = new TComputerPlayer("杭钢股份", 2, R, Bid, votes, awards);
 
             #region
             // This seat follows the same pattern as seat 2: two filled entries, then placeholders.
             // R3 and Bid3 are nonzero only in column 0 and at [1, 1].
             int[,] R3 = new int[6, 5];
             int[,] Bid3 = new int[6, 5];
-            bool[] m_votes3 = new bool[7];
-            string[] m_pi3 = new string[7];
+            bool[] votes3 = new bool[7];
+            string[] awards3 = new string[7];
 
             // Build a default game situation
             #region
@@ -376,30 +376,30 @@ namespace DataSet
             Bid3[4, 4] = 0;
             Bid3[5, 4] = 0;
 
-            // Only the first two flags are true, matching the two "a/b" pairs in m_pi3.
-            m_votes3[0] = true;
-            m_votes3[1] = true;
-            m_votes3[2] = false;
-            m_votes3[3] = false;
-            m_votes3[4] = false;
-            m_votes3[5] = false;
-            m_votes3[6] = false;
+            // Only the first two flags are true, matching the two "a/b" pairs in awards3.
+            votes3[0] = true;
+            votes3[1] = true;
+            votes3[2] = false;
+            votes3[3] = false;
+            votes3[4] = false;
+            votes3[5] = false;
+            votes3[6] = false;
 
-            m_pi3[0] = "42/-18";
-            m_pi3[1] = "-3/-45";
-            m_pi3[2] = " ";
-            m_pi3[3] = " ";
-            m_pi3[4] = " ";
-            m_pi3[5] = " ";
-            m_pi3[6] = "0.00";
+            awards3[0] = "42/-18";
+            awards3[1] = "-3/-45";
+            awards3[2] = " ";
+            awards3[3] = " ";
+            awards3[4] = " ";
+            awards3[5] = " ";
+            awards3[6] = "0.00";
             #endregion
             #endregion
-            m_computerPlayers[3] = new TComputerPlayer("宁夏恒力", 3, R3, Bid3, m_votes3, m_pi3);
+            m_computerPlayers[3] = new TComputerPlayer("宁夏恒力", 3, R3, Bid3, votes3, awards3);
 
             int[,] R4 = new int[6, 5];
             int[,] Bid4 = new int[6, 5];
-            bool[] m_votes4 = new bool[7];
-            string[] m_pi4 = new string[7];
+            bool[] votes4 = new bool[7];
+            string[] awards4 = new string[7];
 
             // Build a default game situation
             #region
@@ -465,25 +465,25 @@ namespace DataSet
             Bid4[4, 4] = 0;
             Bid4[5, 4] = 0;
 
-            m_votes4[0] = true;
-            m_votes4[1] = true;
-            m_votes4[2] = true;
-            m_votes4[3] = true;
-            m_votes4[4] = true;
-            m_votes4[5] = true;
-            m_votes4[6] = true;
+            votes4[0] = true;
+            votes4[1] = true;
+            votes4[2] = true;
+            votes4[3] = true;
+            votes4[4] = true;
+            votes4[5] = true;
+            votes4[6] = true;
 
-            m_pi4[0] = "50/-10";
-            m_pi4[1] = "29/-21";
-            m_pi4[2] = "10/-19";
-            m_pi4[3] = "24/14";
-            m_pi4[4] = "34/10";
-            m_pi4[5] = "40/6";
+            awards4[0] = "50/-10";
+            awards4[1] = "29/-21";
+            awards4[2] = "10/-19";
+            awards4[3] = "24/14";
+            awards4[4] = "34/10";
+            awards4[5] = "40/6";
             // A whole double formats without decimals, so this yields "174", not "174.00" like the
             // "0.00" entries.
-            m_pi4[6] = Convert.ToString(174d);
+            awards4[6] = Convert.ToString(174d);
             #endregion
-            m_computerPlayers[4] = new TComputerPlayer("凌钢股份", 4, R4, Bid4, m_votes4, m_pi4);
+            m_computerPlayers[4] = new TComputerPlayer("凌钢股份", 4, R4, Bid4, votes4, awards4);
         }
 
         /// <summary>
