@@ -205,7 +205,6 @@ namespace DataSet
             i_strattackPlayer[4] = " ";
             i_strattackPlayer[5] = " ";
             i_strattackPlayer[6] = "0.00"; 
-            // No space after the comma before the index. It still passes 1, matching this slot.
             m_computerPlayers[1] = new BusinessTier.TComputerPlayer("大连金牛",1, 
                                                                     i_arrayLevelCount, 
                                                                     i_arraySpecialCount, 
